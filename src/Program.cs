@@ -10,8 +10,8 @@ namespace DatabaseExporter
     {
       Application.EnableVisualStyles();
       Application.SetCompatibleTextRenderingDefault(false);
-      string exeFilePath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
-      string exeName = new System.IO.DirectoryInfo(exeFilePath).Name;
+      string exeFolderPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+      string exeName = new System.IO.DirectoryInfo(exeFolderPath).Name;
       string name = exeName.ToLower();
       string databaseFileName;
       string databaseFilePath;
